@@ -1,0 +1,16 @@
+public static class Demo
+{
+    /// <summary>
+    /// Demo connection and target settings; the port name and baud rate must match the serial link
+    /// the programmer is actually on.
+    /// </summary>
+    public const string ComPort = "COM4";
+    public const int Baudrate = 115200;
+    public const string FileName = "Demo-F28069.txt";
+    public const string DeviceType = "TMS320F28069";
+    public const int TargetOSCkHz  = 10000;
+    public const int SettleTime    = 10;
+    public const byte TargetEn     = 1;
+    public const string ImageName  = "DLLtestCPP";
+    public const int ImageIndex    = 10;
+}
