@@ -35,6 +35,7 @@
 #define NO_OF_ACTIVE_IMAGES     16
 #define PROC_NAME_LEN           23
 #define NAME_LEN                64
+#define ERROR_TEXT_LEN          64
 
 typedef struct {
     char name[NAME_LEN];
@@ -84,13 +85,13 @@ char *C2000GANG_GetErrorString(int error)
         { ERR_GANG_MASK_ZERO, "No target enabled (gang mask is zero)" },
         { ERR_NOTHING_TO_PROGRAM, "Nothing to program" },
     };
-    char *text = malloc(NAME_LEN);
+    char *text = malloc(ERROR_TEXT_LEN);
     size_t i;
 
-    snprintf(text, NAME_LEN, "Error %d", error);
+    snprintf(text, ERROR_TEXT_LEN, "Error %d", error);
     for (i = 0; i < sizeof texts / sizeof texts[0]; i++)
         if (texts[i].no == error)
-            snprintf(text, NAME_LEN, "%s", texts[i].text);
+            snprintf(text, ERROR_TEXT_LEN, "%s", texts[i].text);
     return text;
 }
 
