@@ -210,14 +210,14 @@ namespace C2000_GANG_Programmer
         public static extern int Get_qty_MCU_Family();
 
         /// <summary>
-        /// The name string is passed in as a copy, so text the native side writes into it does not
-        /// come back through this parameter.
+        /// The native side writes the name into the StringBuilder, as for Save_Config, so set its
+        /// capacity large enough before the call.
         /// </summary>
         [DllImport("C2000-Gang.dll", EntryPoint = "C2000GANG_Get_MCU_FamilyName", CallingConvention = CallingConvention.StdCall)]
-        public static extern int Get_MCU_FamilyName(int index, string name);
+        public static extern int Get_MCU_FamilyName(int index, StringBuilder name);
 
         [DllImport("C2000-Gang.dll", EntryPoint = "C2000GANG_Get_MCU_Name", CallingConvention = CallingConvention.StdCall)]
-        public static extern int Get_MCU_Name(int group_index, int index, string name);
+        public static extern int Get_MCU_Name(int group_index, int index, StringBuilder name);
 
         [DllImport("C2000-Gang.dll", EntryPoint = "C2000GANG_MakeSound", CallingConvention = CallingConvention.StdCall)]
         public static extern void MakeSound(int type);
