@@ -1,3 +1,5 @@
+using C2000_GANG_Programmer;
+
 public static class Demo
 {
     /// <summary>
@@ -10,7 +12,7 @@ public static class Demo
     public const string DeviceType = "TMS320F28069";
     public const int TargetOSCkHz  = 10000;
     public const int SettleTime    = 10;
-    public const byte TargetEn     = 1;
+    public const byte TargetEn     = ConfigIndexes.TARGET_1_MASK;
     public const string ImageName  = "DLLtestCPP";
     public const int ImageIndex    = 10;
 }
